@@ -46,5 +46,19 @@ namespace dorsaVex
         public virtual extern StdPicture ImageFromImageList([In] int nImage);
         [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x600300C7)]
         public virtual extern int ImageListCount();
+        /// <summary>
+        /// The events of __Coolbar_Event; the runtime routes adding and removing a handler through
+        /// __Coolbar_EventProvider.
+        /// </summary>
+        public virtual extern event __Coolbar_ButtonClickEventHandler ButtonClick;
+        public virtual extern event __Coolbar_ButtonDropDownEventHandler ButtonDropDown;
+        public virtual extern event __Coolbar_MenuButtonClickEventHandler MenuButtonClick;
+        public virtual extern event __Coolbar_MenuButtonMouseMoveEventHandler MenuButtonMouseMove;
+        public virtual extern event __Coolbar_MouseDownEventHandler MouseDown;
+        public virtual extern event __Coolbar_MouseMoveEventHandler MouseMove;
+        public virtual extern event __Coolbar_MouseUpEventHandler MouseUp;
+        public virtual extern event __Coolbar_DblClickEventHandler DblClick;
+        public virtual extern event __Coolbar_ClickEventHandler Click;
+        public virtual extern event __Coolbar_OnBandClickEventHandler OnBandClick;
     }
 }
