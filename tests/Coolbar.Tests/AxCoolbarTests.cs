@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Runtime.InteropServices.ComTypes;
 using AxdorsaVex;
 using Stubs;
@@ -53,7 +52,7 @@ namespace Coolbar.Tests {
                 this.seen.Add(e.button + " " + e.shift + " " + e.x + " " + e.y);
                 e.button = 42; e.shift = 43; e.x = 44; e.y = 45;
             };
-            Assert.Equal(new[] { "True", "2 3", "12 13 14 15", "22 23 24 25", "32 33 34 35", "42 43 44 45" }, this.FireRefEvents());
+            Assert.Equal(new[] { "1 2", "True", "12 13 14 15", "22 23 24 25", "32 33 34 35", "2 3", "42 43 44 45" }, ControlEvents.FireAll(this.control));
             Assert.Equal(new[] { "1 2 3 4" }, this.seen);
         }
 
@@ -70,30 +69,7 @@ namespace Coolbar.Tests {
 
         [Fact]
         public void WithNoHandlerEveryValueStaysAsTheControlSentIt() {
-            this.control.Fire(s => s.MenuButtonClick(2, 3, "save"));
-            this.control.Fire(s => s.MenuButtonMouseMove(4, 5, "print"));
-            this.control.Fire(s => s.DblClick());
-            short button = 1, shift = 2;
-            this.control.Fire(s => s.ButtonClick(4, "open", true, ref button, ref shift));
-            Assert.Equal(new[] { "False", "1 2", "1 2 3 4", "1 2 3 4", "1 2 3 4", "1 2 3 4", "1 2" }, this.FireRefEvents().Concat(new[] { button + " " + shift }));
-        }
-
-        /// <summary>
-        /// Fires the events with ref values, mouse events as x 1, y 2, button 3, shift 4 and
-        /// OnBandClick as button 1, shift 2, x 3, y 4; returns the values that came back.
-        /// </summary>
-        private List<string> FireRefEvents() {
-            bool cancel = false;
-            short cb = 1, cs = 2, db = 3, ds = 4, mb = 3, ms = 4, ub = 3, us = 4, bb = 1, bs = 2;
-            float dx = 1, dy = 2, mx = 1, my = 2, ux = 1, uy = 2, bx = 3, by = 4;
-            this.control.Fire(s => s.ButtonDropDown(1, "open", ref cancel));
-            this.control.Fire(s => s.Click(ref cb, ref cs));
-            this.control.Fire(s => s.MouseDown(1, "open", ref dx, ref dy, ref db, ref ds));
-            this.control.Fire(s => s.MouseMove(1, "open", ref mx, ref my, ref mb, ref ms));
-            this.control.Fire(s => s.MouseUp(1, "open", ref ux, ref uy, ref ub, ref us));
-            this.control.Fire(s => s.OnBandClick(ref bb, ref bs, ref bx, ref by));
-            return new List<string> { cancel.ToString(), cb + " " + cs, dx + " " + dy + " " + db + " " + ds, mx + " " + my + " " + mb + " " + ms,
-                ux + " " + uy + " " + ub + " " + us, bb + " " + bs + " " + bx + " " + by };
+            Assert.Equal(new[] { "1 2", "False", "1 2 3 4", "1 2 3 4", "1 2 3 4", "1 2", "1 2 3 4" }, ControlEvents.FireAll(this.control));
         }
     }
 }

@@ -78,7 +78,7 @@ namespace Coolbar.Tests {
             events.Click += onClick;
             events.OnBandClick += onBand;
 
-            List<string> values = this.FireEveryEvent();
+            List<string> values = ControlEvents.FireAll(this.control);
             Assert.Equal(new[] { "ButtonClick", "ButtonDropDown", "MenuButtonClick", "MenuButtonMouseMove", "MouseDown", "MouseMove", "MouseUp", "DblClick", "Click", "OnBandClick" }, this.seen);
             Assert.Equal(new[] { "11 12", "True", "21 22 23 24", "31 32 33 34", "41 42 43 44", "51 52", "61 62 63 64" }, values);
 
@@ -92,27 +92,8 @@ namespace Coolbar.Tests {
             events.Click -= onClick;
             events.OnBandClick -= onBand;
             this.seen.Clear();
-            this.FireEveryEvent();
+            ControlEvents.FireAll(this.control);
             Assert.Equal(new[] { "DblClick" }, this.seen);
-        }
-
-        /// <summary>Fires all ten events once and returns the ref values as they came back.</summary>
-        private List<string> FireEveryEvent() {
-            short b1 = 1, s1 = 1, b2 = 1, s2 = 1, b3 = 1, s3 = 1, b4 = 1, s4 = 1, b5 = 1, s5 = 1, b6 = 1, s6 = 1;
-            float x1 = 1, y1 = 1, x2 = 1, y2 = 1, x3 = 1, y3 = 1, x4 = 1, y4 = 1;
-            bool cancel = false;
-            this.control.Fire(s => s.ButtonClick(1, "k", false, ref b1, ref s1));
-            this.control.Fire(s => s.ButtonDropDown(1, "k", ref cancel));
-            this.control.Fire(s => s.MenuButtonClick(1, 1, "k"));
-            this.control.Fire(s => s.MenuButtonMouseMove(1, 1, "k"));
-            this.control.Fire(s => s.MouseDown(1, "k", ref x1, ref y1, ref b2, ref s2));
-            this.control.Fire(s => s.MouseMove(1, "k", ref x2, ref y2, ref b3, ref s3));
-            this.control.Fire(s => s.MouseUp(1, "k", ref x3, ref y3, ref b4, ref s4));
-            this.control.Fire(s => s.DblClick());
-            this.control.Fire(s => s.Click(ref b5, ref s5));
-            this.control.Fire(s => s.OnBandClick(ref b6, ref s6, ref x4, ref y4));
-            return new List<string> { b1 + " " + s1, cancel.ToString(), x1 + " " + y1 + " " + b2 + " " + s2, x2 + " " + y2 + " " + b3 + " " + s3,
-                x3 + " " + y3 + " " + b4 + " " + s4, b5 + " " + s5, b6 + " " + s6 + " " + x4 + " " + y4 };
         }
 
         [Fact]
