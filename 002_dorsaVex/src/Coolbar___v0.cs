@@ -7,7 +7,7 @@ namespace dorsaVex {
     
     
     /// <summary>
-    /// TypeLibType 16 is the dual flag, so the members can be reached through the vtable and
+    /// TypeLibType 16 hides it; with no InterfaceType it is dual, reached through the vtable and
     /// through IDispatch. The vtable order follows declaration order, so members must not be
     /// reordered, inserted or removed, or every later call lands on the wrong slot.
     /// </summary>

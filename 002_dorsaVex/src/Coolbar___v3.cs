@@ -6,7 +6,7 @@ using stdole;
 namespace dorsaVex
 {
     /// <summary>
-    /// Dispatch-only COM interface for the toolbar control. Every member is InternalCall, so all
+    /// Dual COM interface for the toolbar control. Every member is InternalCall, so all
     /// calls go through COM interop to the control. The Guid and each DispId must match the
     /// control's type library, and changing one breaks late-bound calls from .NET.
     /// </summary>

@@ -6,7 +6,7 @@ namespace dorsaVex
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x10 marks this as a dispatch-capable interface. Every member carries a fixed
+    /// TypeLibType 0x10 hides this interface in the type library. Every member carries a fixed
     /// DispId, and late-bound callers reach members only through these ids. Renumbering or reusing
     /// an id breaks existing callers even if the member names stay the same.
     /// </summary>
