@@ -6,9 +6,9 @@ namespace dorsaVex
     using stdole;
 
     /// <summary>
-    /// TypeLibType 0x10 marks the interface hidden in the type library. Calls are bound by the
-    /// DispId on each member, so renaming or reordering members here changes nothing on the COM
-    /// side, but a wrong DispId reaches a different member or fails at call time.
+    /// TypeLibType 0x10 marks the interface hidden in the type library. Late-bound calls use the
+    /// DispId on each member and early-bound calls the vtable slot, so a wrong DispId or a
+    /// reordered member reaches a different member or fails at call time.
     /// </summary>
     [ComImport, Guid("D4B47B7B-6F51-47D9-BC41-DF95B8F46F46"), TypeLibType((short) 0x10)]
     public interface Coolbar___v2
