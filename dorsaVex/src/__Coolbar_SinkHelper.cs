@@ -44,38 +44,38 @@ namespace dorsaVex
             this.m_OnBandClickDelegate = null;
         }
 
-        public void ButtonClick(int e, string f, bool g, ref short h, ref short i)
+        public void ButtonClick(int nButton, string sKey, bool bValue, ref short Button, ref short Shift)
         {
             // The field is copied to a local before the null check, so a handler removed on
             // another thread between the check and the call cannot cause a null call.
             __Coolbar_ButtonClickEventHandler handler = this.m_ButtonClickDelegate;
             if (handler != null)
             {
-                // h and i are by reference, so whatever the handler writes to them goes back to
-                // the control when this method returns.
-                handler(e, f, g, ref h, ref i);
+                // Button and Shift are by reference, so whatever the handler writes to them goes
+                // back to the control when this method returns.
+                handler(nButton, sKey, bValue, ref Button, ref Shift);
             }
         }
 
-        public void ButtonDropDown(int e, string f, ref bool g)
+        public void ButtonDropDown(int nButton, string sKey, ref bool Cancel)
         {
             __Coolbar_ButtonDropDownEventHandler handler = this.m_ButtonDropDownDelegate;
             if (handler != null)
             {
-                // g goes back to the control by reference, letting the handler change the outcome
-                // of the drop-down.
-                handler(e, f, ref g);
+                // Cancel goes back to the control by reference, letting the handler change the
+                // outcome of the drop-down.
+                handler(nButton, sKey, ref Cancel);
             }
         }
 
-        public void Click(ref short e, ref short f)
+        public void Click(ref short Button, ref short Shift)
         {
             __Coolbar_ClickEventHandler handler = this.m_ClickDelegate;
             if (handler != null)
             {
                 // Nothing happens here unless a handler is attached; the same copy-then-check
                 // pattern is used by every callback below.
-                handler(ref e, ref f);
+                handler(ref Button, ref Shift);
             }
         }
 
@@ -88,61 +88,61 @@ namespace dorsaVex
             }
         }
 
-        public void MenuButtonClick(int e, int f, string g)
+        public void MenuButtonClick(int nButton, int nMenuItem, string sMenuKey)
         {
             __Coolbar_MenuButtonClickEventHandler handler = this.m_MenuButtonClickDelegate;
             if (handler != null)
             {
-                handler(e, f, g);
+                handler(nButton, nMenuItem, sMenuKey);
             }
         }
 
-        public void MenuButtonMouseMove(int e, int f, string g)
+        public void MenuButtonMouseMove(int nButton, int nMenuItem, string sMenuKey)
         {
             __Coolbar_MenuButtonMouseMoveEventHandler handler = this.m_MenuButtonMouseMoveDelegate;
             if (handler != null)
             {
-                handler(e, f, g);
+                handler(nButton, nMenuItem, sMenuKey);
             }
         }
 
-        public void MouseDown(int e, string f, ref float g, ref float h, ref short i, ref short j)
+        public void MouseDown(int nButton, string sKey, ref float x, ref float y, ref short Button, ref short Shift)
         {
             __Coolbar_MouseDownEventHandler handler = this.m_MouseDownDelegate;
             if (handler != null)
             {
                 // All four numeric arguments are by reference, so any values the handler changes
                 // are sent back to the control.
-                handler(e, f, ref g, ref h, ref i, ref j);
+                handler(nButton, sKey, ref x, ref y, ref Button, ref Shift);
             }
         }
 
-        public void MouseMove(int e, string f, ref float g, ref float h, ref short i, ref short j)
+        public void MouseMove(int nButton, string sKey, ref float x, ref float y, ref short Button, ref short Shift)
         {
             __Coolbar_MouseMoveEventHandler handler = this.m_MouseMoveDelegate;
             if (handler != null)
             {
-                handler(e, f, ref g, ref h, ref i, ref j);
+                handler(nButton, sKey, ref x, ref y, ref Button, ref Shift);
             }
         }
 
-        public void MouseUp(int e, string f, ref float g, ref float h, ref short i, ref short j)
+        public void MouseUp(int nButton, string sKey, ref float x, ref float y, ref short Button, ref short Shift)
         {
             __Coolbar_MouseUpEventHandler handler = this.m_MouseUpDelegate;
             if (handler != null)
             {
-                handler(e, f, ref g, ref h, ref i, ref j);
+                handler(nButton, sKey, ref x, ref y, ref Button, ref Shift);
             }
         }
 
-        public void OnBandClick(ref short e, ref short f, ref float g, ref float h)
+        public void OnBandClick(ref short Button, ref short Shift, ref float x, ref float y)
         {
             __Coolbar_OnBandClickEventHandler handler = this.m_OnBandClickDelegate;
             if (handler != null)
             {
                 // All four arguments are by reference and return to the control once the handler
                 // finishes.
-                handler(ref e, ref f, ref g, ref h);
+                handler(ref Button, ref Shift, ref x, ref y);
             }
         }
     }
