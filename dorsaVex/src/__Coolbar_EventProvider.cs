@@ -38,32 +38,13 @@ namespace dorsaVex {
         /// </summary>
         private void Init() {
             IConnectionPoint connectionPoint = null;
-            // Interface ID of the event interface whose connection point is requested; the 16
-            // bytes are passed to the Guid constructor in array order.
-            Guid guid = new System.Guid(new byte[] {
-                        94, 
-                        29, 
-                        161, 
-                        120, 
-                        96, 
-                        0, 
-                        104, 
-                        73, 
-                        149, 
-                        43, 
-                        104, 
-                        92, 
-                        47, 
-                        199, 
-                        175, 
-                        193});
+            // Interface ID of the event interface whose connection point is requested.
+            Guid guid = typeof(__Coolbar).GUID;
             // This interop signature returns void, so a failing HRESULT surfaces as an exception.
             // If the object has no such connection point, m_ConnectionPoint stays null, no list is
             // created, and the next add_ tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            // The cast is applied to a value already typed IConnectionPoint, so it has no effect
-            // at run time.
-            this.m_ConnectionPoint = ((IConnectionPoint)(connectionPoint));
+            this.m_ConnectionPoint = connectionPoint;
             // Always a fresh empty list: this line is reached only when m_ConnectionPoint was
             // null, which here means no helper remains advised.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
