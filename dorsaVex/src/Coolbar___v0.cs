@@ -7,11 +7,11 @@ namespace dorsaVex {
     
     
     /// <summary>
-    /// TypeLibType 16 hides it; with no InterfaceType it is dual, reached through the vtable and
-    /// through IDispatch. The vtable order follows declaration order, so members must not be
+    /// TypeLibType FHidden hides it; with no InterfaceType it is dual, reached through the vtable
+    /// and through IDispatch. The vtable order follows declaration order, so members must not be
     /// reordered, inserted or removed, or every later call lands on the wrong slot.
     /// </summary>
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("4E131708-D8A8-4686-A7F4-AF4710183B22")]
     [ComImport()]
     public interface Coolbar___v0 {

@@ -6,11 +6,11 @@ namespace dorsaVex
     using stdole;
 
     /// <summary>
-    /// TypeLibType 0x10 marks the interface hidden in the type library. Late-bound calls use the
+    /// TypeLibType FHidden marks the interface hidden in the type library. Late-bound calls use the
     /// DispId on each member and early-bound calls the vtable slot, so a wrong DispId or a
     /// reordered member reaches a different member or fails at call time.
     /// </summary>
-    [ComImport, Guid("D4B47B7B-6F51-47D9-BC41-DF95B8F46F46"), TypeLibType((short) 0x10)]
+    [ComImport, Guid("D4B47B7B-6F51-47D9-BC41-DF95B8F46F46"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface Coolbar___v2
     {
         /// <summary>
@@ -25,17 +25,17 @@ namespace dorsaVex
         uint ButtonForeColorDisabled { [DispId(0x6803009A)][return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(0x6803009A)][param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         /// <summary>
-        /// TypeLibFunc 0x400 marks this as a non-browsable member. It mirrors one field of the Font
+        /// TypeLibFunc FNonBrowsable keeps this out of browsers. It mirrors one field of the Font
         /// object, so a change here is a change to that shared font state.
         /// </summary>
         [DispId(0x68030099)]
-        bool FontBold { [DispId(0x68030099), TypeLibFunc(0x400)] get; [DispId(0x68030099), TypeLibFunc(0x400)][param: In] set; }
+        bool FontBold { [DispId(0x68030099), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030099), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In] set; }
 
         [DispId(0x68030098)]
-        bool FontItalic { [DispId(0x68030098), TypeLibFunc(0x400)] get; [DispId(0x68030098), TypeLibFunc(0x400)][param: In] set; }
+        bool FontItalic { [DispId(0x68030098), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030098), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In] set; }
 
         [DispId(0x68030097)]
-        string FontName { [DispId(0x68030097), TypeLibFunc(0x400)][return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(0x400), DispId(0x68030097)][param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string FontName { [DispId(0x68030097), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x68030097)][param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// FontSize is a VARIANT rather than a number, so it may hold a float or a decimal.
@@ -43,10 +43,10 @@ namespace dorsaVex
         /// control returns another.
         /// </summary>
         [DispId(0x68030096)]
-        object FontSize { [DispId(0x68030096), TypeLibFunc(0x400)][return: MarshalAs(UnmanagedType.Struct)] get; [DispId(0x68030096), TypeLibFunc(0x400)][param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        object FontSize { [DispId(0x68030096), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][return: MarshalAs(UnmanagedType.Struct)] get; [DispId(0x68030096), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In, MarshalAs(UnmanagedType.Struct)] set; }
 
         [DispId(0x68030095)]
-        bool FontUnderline { [DispId(0x68030095), TypeLibFunc(0x400)] get; [DispId(0x68030095), TypeLibFunc(0x400)][param: In] set; }
+        bool FontUnderline { [DispId(0x68030095), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030095), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)][param: In] set; }
 
         [ComAliasName("stdole.OLE_COLOR"), DispId(0x68030094)]
         uint ButtonForeColorChecked { [DispId(0x68030094)][return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(0x68030094)][param: In, ComAliasName("stdole.OLE_COLOR")] set; }
@@ -109,11 +109,11 @@ namespace dorsaVex
 
         /// <summary>
         /// The indexer is exposed to COM under the name Buttons. The key is a VARIANT, so a caller
-        /// may pass whatever key type the control accepts. TypeLibFunc 0x200 flags this as the
+        /// may pass whatever key type the control accepts. TypeLibFunc FUiDefault flags this as the
         /// default member.
         /// </summary>
         [IndexerName("Buttons"), DispId(0x68030088)]
-        Button this[[In, MarshalAs(UnmanagedType.Struct)] object vKey] { [TypeLibFunc(0x200), DispId(0x68030088)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        Button this[[In, MarshalAs(UnmanagedType.Struct)] object vKey] { [TypeLibFunc(TypeLibFuncFlags.FUiDefault), DispId(0x68030088)][return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(0x68030087)]
         renvefenClbTextAlign TextAlign { [DispId(0x68030087)] get; [DispId(0x68030087)][param: In] set; }
@@ -225,11 +225,11 @@ namespace dorsaVex
         bool ShowBand { [DispId(0x6803006B)] get; [DispId(0x6803006B)][param: In] set; }
 
         /// <summary>
-        /// This property is write-only and flagged hidden (TypeLibFunc 0x40). Reading it from
+        /// This property is write-only and flagged hidden (TypeLibFunc FHidden). Reading it from
         /// managed code does not compile because no getter is declared.
         /// </summary>
         [DispId(0x6803006A)]
-        bool IsPropPage { [DispId(0x6803006A), TypeLibFunc(0x40)][param: In] set; }
+        bool IsPropPage { [DispId(0x6803006A), TypeLibFunc(TypeLibFuncFlags.FHidden)][param: In] set; }
 
         [DispId(0x68030069), ComAliasName("stdole.OLE_COLOR")]
         uint MenuCheckMarkColorTo { [DispId(0x68030069)][return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(0x68030069)][param: In, ComAliasName("stdole.OLE_COLOR")] set; }
@@ -244,14 +244,14 @@ namespace dorsaVex
         /// ImageListCount returns.
         /// </summary>
         [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(0x600300C5), TypeLibFunc(0x40)]
+        [DispId(0x600300C5), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         string EnumImageList();
 
         [DispId(0x68030067)]
-        string GetImageList { [DispId(0x68030067), TypeLibFunc(0x40)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        string GetImageList { [DispId(0x68030067), TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.BStr)] get; }
 
         [DispId(0x68030066)]
-        string SetImageList { [DispId(0x68030066), TypeLibFunc(0x40)][param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string SetImageList { [DispId(0x68030066), TypeLibFunc(TypeLibFuncFlags.FHidden)][param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// This setter takes an IDispatch, so the value must be a COM-visible object. A plain
@@ -261,10 +261,10 @@ namespace dorsaVex
         object ImageList { [DispId(0x68030065)][param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
 
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(0x600300C6), TypeLibFunc(0x40)]
+        [DispId(0x600300C6), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         StdPicture ImageFromImageList([In] int nImage);
 
-        [DispId(0x600300C7), TypeLibFunc(0x40)]
+        [DispId(0x600300C7), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int ImageListCount();
 
         [DispId(0x68030064)]

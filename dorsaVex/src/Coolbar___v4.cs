@@ -22,7 +22,7 @@ namespace dorsaVex
     /// </summary>
     [Guid("C3A194D3-A41C-47A5-8D65-86157EB80A2A")]
     [ComImport]
-    [TypeLibType((short)0x10)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface Coolbar___v4
     {
         #region Members
@@ -86,12 +86,12 @@ namespace dorsaVex
             // side ties it to the Font property declared further down.
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1745027225)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
 
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1745027225)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
@@ -100,12 +100,12 @@ namespace dorsaVex
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1745027224)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
 
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1745027224)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
@@ -117,13 +117,13 @@ namespace dorsaVex
         string FontName
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(1745027223)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
 
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(1745027223)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
@@ -140,14 +140,14 @@ namespace dorsaVex
         object FontSize
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(1745027222)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
 
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1745027222)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -159,12 +159,12 @@ namespace dorsaVex
         bool FontUnderline
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(1745027221)]
             get;
 
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(1745027221)]
             [param: In]
             set;
@@ -415,7 +415,7 @@ namespace dorsaVex
         /// </summary>
         [IndexerName("Buttons")]
         [DispId(1745027208)]
-        Button this[[In, MarshalAs(UnmanagedType.Struct)] object vKey] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][TypeLibFunc((short)0x200)][DispId(1745027208)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        Button this[[In, MarshalAs(UnmanagedType.Struct)] object vKey] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][TypeLibFunc(TypeLibFuncFlags.FUiDefault)][DispId(1745027208)][return: MarshalAs(UnmanagedType.Interface)] get; }
 
 
         /// <summary>
@@ -906,7 +906,7 @@ namespace dorsaVex
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1745027178)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -949,7 +949,7 @@ namespace dorsaVex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610809541)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string EnumImageList();
 
@@ -962,7 +962,7 @@ namespace dorsaVex
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1745027175)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -975,7 +975,7 @@ namespace dorsaVex
         string SetImageList
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1745027174)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
@@ -1004,7 +1004,7 @@ namespace dorsaVex
         /// a failure HRESULT, it arrives as an exception.
         /// </summary>
         [DispId(1610809542)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         stdole.StdPicture ImageFromImageList([In] int nImage);
@@ -1015,7 +1015,7 @@ namespace dorsaVex
         /// </summary>
         [DispId(1610809543)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int ImageListCount();
 
         /// <summary>

@@ -9,11 +9,11 @@ namespace dorsaVex {
     /// This interface is a COM import, so its members must stay in the order the type library
     /// declares them. No InterfaceType attribute is given, so the runtime treats it as dual and
     /// binds calls by vtable slot. Reordering, inserting or removing a member shifts every later
-    /// slot and sends calls to the wrong native method. TypeLibType 16 is the hidden flag, so
-    /// browsers such as the object viewer do not list this interface.
+    /// slot and sends calls to the wrong native method. TypeLibType FHidden keeps
+    /// browsers such as the object viewer from listing this interface.
     /// </summary>
     [Guid("CFC86299-9D91-4664-A0ED-21ECDCB180DF")]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport()]
     public interface Coolbar___v6 {
         /// <summary>
@@ -55,18 +55,18 @@ namespace dorsaVex {
         }
         
         /// <summary>
-        /// TypeLibFunc 1024 is the non-browsable flag. The Font* shortcuts are hidden from property
+        /// With TypeLibFunc FNonBrowsable the Font* shortcuts are hidden from property
         /// browsers but stay callable from code. Font is the visible route to the same settings.
         /// </summary>
         [DispId(1745027225)]
         bool FontBold {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027225)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027225)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In()]
             set;
         }
@@ -75,11 +75,11 @@ namespace dorsaVex {
         bool FontItalic {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027224)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027224)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In()]
             set;
         }
@@ -88,12 +88,12 @@ namespace dorsaVex {
         string FontName {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027223)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027223)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
@@ -108,12 +108,12 @@ namespace dorsaVex {
         object FontSize {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027222)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027222)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -123,11 +123,11 @@ namespace dorsaVex {
         bool FontUnderline {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027221)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027221)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In()]
             set;
         }
@@ -360,9 +360,9 @@ namespace dorsaVex {
         /// <summary>
         /// The indexer is exposed to COM under the name Buttons, so late-bound callers use
         /// Buttons(key) rather than Item. vKey is a VARIANT, which lets one member take either a
-        /// numeric index or a string key. TypeLibFunc 512 marks the getter as the UI default. The
-        /// indexer is read-only: buttons are only added through AddButton and removed through
-        /// RemoveButton or Clear.
+        /// numeric index or a string key. TypeLibFunc FUiDefault marks the getter as the UI
+        /// default. The indexer is read-only: buttons are only added through AddButton and removed
+        /// through RemoveButton or Clear.
         /// </summary>
         [IndexerName("Buttons")]
         [DispId(1745027208)]
@@ -372,7 +372,7 @@ namespace dorsaVex {
                     object vKey] {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027208)]
-            [TypeLibFunc(((short)(512)))]
+            [TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -782,14 +782,14 @@ namespace dorsaVex {
         
         /// <summary>
         /// IsPropPage, SetImageList, ImageList and MainWnd have a setter only, so C# cannot read
-        /// them back. TypeLibFunc 64 is the hidden flag. These members are meant for the control's
+        /// them back. TypeLibFunc FHidden hides them. These members are meant for the control's
         /// own property pages rather than general callers.
         /// </summary>
         [DispId(1745027178)]
         bool IsPropPage {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027178)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }
@@ -828,7 +828,7 @@ namespace dorsaVex {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809541)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string EnumImageList();
         
@@ -836,7 +836,7 @@ namespace dorsaVex {
         string GetImageList {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027175)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -845,7 +845,7 @@ namespace dorsaVex {
         string SetImageList {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027174)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
@@ -871,7 +871,7 @@ namespace dorsaVex {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809542)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StdPicture ImageFromImageList(
                     [In()]
@@ -879,7 +879,7 @@ namespace dorsaVex {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809543)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int ImageListCount();
         
         [DispId(1745027172)]

@@ -6,11 +6,11 @@ namespace dorsaVex
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x10 hides this interface in the type library. Every member carries a fixed
+    /// TypeLibType FHidden hides this interface in the type library. Every member carries a fixed
     /// DispId, and late-bound callers reach members only through these ids. Renumbering or reusing
     /// an id breaks existing callers even if the member names stay the same.
     /// </summary>
-    [ComImport, Guid("B0BB5796-9B4E-4A05-A3D6-F700AF1F91E5"), TypeLibType(0x10)]
+    [ComImport, Guid("B0BB5796-9B4E-4A05-A3D6-F700AF1F91E5"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface Coolbar___v7
     {
         /// <summary>
@@ -25,28 +25,28 @@ namespace dorsaVex
         uint ButtonForeColorDisabled { [DispId(0x6803009a)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(0x6803009a)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         /// <summary>
-        /// TypeLibFunc 0x400 on the font accessors marks them as members the type library hides or
-        /// treats as non-browsable. The Font property exposes the same settings as a StdFont
-        /// object.
+        /// TypeLibFunc FNonBrowsable on the font accessors marks them as members the type library
+        /// hides or treats as non-browsable. The Font property exposes the same settings as a
+        /// StdFont object.
         /// </summary>
         [DispId(0x68030099)]
-        bool FontBold { [DispId(0x68030099), TypeLibFunc(0x400)] get; [DispId(0x68030099), TypeLibFunc(0x400)] [param: In] set; }
+        bool FontBold { [DispId(0x68030099), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030099), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         [DispId(0x68030098)]
-        bool FontItalic { [DispId(0x68030098), TypeLibFunc(0x400)] get; [DispId(0x68030098), TypeLibFunc(0x400)] [param: In] set; }
+        bool FontItalic { [DispId(0x68030098), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030098), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         [DispId(0x68030097)]
-        string FontName { [DispId(0x68030097), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030097), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string FontName { [DispId(0x68030097), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030097), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// FontSize is a VARIANT and not a number, so the setter can take integer or fractional
         /// point sizes; read it back as object and convert it explicitly.
         /// </summary>
         [DispId(0x68030096)]
-        object FontSize { [DispId(0x68030096), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(0x68030096), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        object FontSize { [DispId(0x68030096), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(0x68030096), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
 
         [DispId(0x68030095)]
-        bool FontUnderline { [DispId(0x68030095), TypeLibFunc(0x400)] get; [DispId(0x68030095), TypeLibFunc(0x400)] [param: In] set; }
+        bool FontUnderline { [DispId(0x68030095), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030095), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         [DispId(0x68030094), ComAliasName("stdole.OLE_COLOR")]
         uint ButtonForeColorChecked { [DispId(0x68030094)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(0x68030094)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
@@ -110,7 +110,7 @@ namespace dorsaVex
         /// and the control decides which it is by the variant type.
         /// </summary>
         [IndexerName("Buttons"), DispId(0x68030088)]
-        Button this[[In, MarshalAs(UnmanagedType.Struct)] object vKey] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x200), DispId(0x68030088)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        Button this[[In, MarshalAs(UnmanagedType.Struct)] object vKey] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FUiDefault), DispId(0x68030088)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(0x68030087)]
         renvefenClbTextAlign TextAlign { [DispId(0x68030087)] get; [DispId(0x68030087)] [param: In] set; }
@@ -218,11 +218,11 @@ namespace dorsaVex
         bool ShowBand { [DispId(0x6803006b)] get; [DispId(0x6803006b)] [param: In] set; }
 
         /// <summary>
-        /// IsPropPage is write-only and has TypeLibFunc 0x40 (hidden). Host code reads no value
+        /// IsPropPage is write-only and has TypeLibFunc FHidden. Host code reads no value
         /// back from it.
         /// </summary>
         [DispId(0x6803006a)]
-        bool IsPropPage { [TypeLibFunc(0x40), DispId(0x6803006a)] [param: In] set; }
+        bool IsPropPage { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6803006a)] [param: In] set; }
 
         [ComAliasName("stdole.OLE_COLOR"), DispId(0x68030069)]
         uint MenuCheckMarkColorTo { [DispId(0x68030069)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(0x68030069)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
@@ -231,21 +231,21 @@ namespace dorsaVex
         renvefenClbPreferedIconSize PreferedIconSize { [DispId(0x68030068)] get; [DispId(0x68030068)] [param: In] set; }
 
         /// <summary>
-        /// The image-list members marked TypeLibFunc 0x40 are hidden from browsers but can still be
-        /// called through their DispIds.
+        /// The image-list members marked TypeLibFunc FHidden are hidden from browsers but can still
+        /// be called through their DispIds.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x600300c5), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x600300c5), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string EnumImageList();
         [DispId(0x68030067)]
-        string GetImageList { [DispId(0x68030067), TypeLibFunc(0x40)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string GetImageList { [DispId(0x68030067), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         /// <summary>
         /// SetImageList is a write-only string property, and GetImageList is its read-only
         /// counterpart.
         /// </summary>
         [DispId(0x68030066)]
-        string SetImageList { [DispId(0x68030066), TypeLibFunc(0x40)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string SetImageList { [DispId(0x68030066), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// ImageList is write-only and marshalled as IDispatch, so whatever object is assigned here
@@ -257,10 +257,10 @@ namespace dorsaVex
         /// <summary>
         /// nImage is passed straight to the control; the valid range is bounded by ImageListCount.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x600300c6), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x600300c6), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         stdole.StdPicture ImageFromImageList([In] int nImage);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x600300c7), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x600300c7), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int ImageListCount();
 
         [DispId(0x68030064)]

@@ -7,13 +7,13 @@ namespace dorsaVex
     
     
     /// <summary>
-    /// Dual interface for the control's methods: TypeLibType 4304 marks it dispatchable and hidden
-    /// from type browsers, so calls can go through the vtable or IDispatch, and the member order
-    /// and DispIds must match the type library exactly.
+    /// Dual interface for the control's methods: its TypeLibType flags mark it dispatchable and
+    /// hidden from type browsers, so calls can go through the vtable or IDispatch, and the member
+    /// order and DispIds must match the type library exactly.
     /// </summary>
     [GuidAttribute("89FEE7A5-E65E-4FBA-B8E9-6CA1F64655F1")]
     [ComImport()]
-    [TypeLibTypeAttribute(((short)(4304)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Coolbar
     {
         
@@ -57,11 +57,11 @@ namespace dorsaVex
         void LockUpdate([In()] bool bLock);
         
         /// <summary>
-        /// TypeLibFunc 64 marks this and the next two members as hidden, so they do not appear in
-        /// object browsers but can still be called.
+        /// TypeLibFunc FHidden marks this and the next two members as hidden, so they do not appear
+        /// in object browsers but can still be called.
         /// </summary>
         [DispId(1610809541)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string EnumImageList();
         
@@ -70,23 +70,23 @@ namespace dorsaVex
         /// declaration.
         /// </summary>
         [DispId(1610809542)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         stdole.StdPicture ImageFromImageList([In()] int nImage);
         
         [DispId(1610809543)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         int ImageListCount();
     }
     
     /// <summary>
-    /// Event source interface: InterfaceType 2 makes it dispatch-only, so the control raises these
-    /// events through IDispatch::Invoke by DispId and the method order here does not matter.
+    /// Event source interface: InterfaceIsIDispatch makes it dispatch-only, so the control raises
+    /// these events through IDispatch::Invoke by DispId and the method order here does not matter.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(4240)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("78A11D5E-0060-4968-952B-685C2FC7AFC1")]
     [ComImport()]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __Coolbar
     {
         
@@ -149,7 +149,7 @@ namespace dorsaVex
     /// </summary>
     [GuidAttribute("A2B6CFC4-D6CE-45C4-A08E-04330AB9F909")]
     [ComImport()]
-    [TypeLibTypeAttribute(((short)(4304)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Button
     {
         
