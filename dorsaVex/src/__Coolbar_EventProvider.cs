@@ -37,14 +37,12 @@ namespace dorsaVex {
         /// list, calling it while helpers are still advised would drop their cookies.
         /// </summary>
         private void Init() {
-            IConnectionPoint connectionPoint = null;
             // Interface ID of the event interface whose connection point is requested.
             Guid guid = typeof(__Coolbar).GUID;
             // This interop signature returns void, so a failing HRESULT surfaces as an exception.
             // If the object has no such connection point, m_ConnectionPoint stays null, no list is
             // created, and the next add_ tries Init again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = connectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             // Always a fresh empty list: this line is reached only when m_ConnectionPoint was
             // null, which here means no helper remains advised.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -65,14 +63,11 @@ namespace dorsaVex {
                     this.Init();
                 }
                 __Coolbar_SinkHelper sinkHelper = new __Coolbar_SinkHelper();
-                int dwCookie = 0;
                 // Advise registers the helper with the COM object as an event sink and returns a
                 // cookie for this one subscription. If it throws, the helper is never stored and
-                // nothing needs undoing.
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                // The cookie stays on the helper because Unadvise in remove_ButtonClick needs it
-                // to end exactly this subscription.
-                sinkHelper.m_dwCookie = dwCookie;
+                // nothing needs undoing. The cookie stays on the helper because Unadvise in
+                // remove_ButtonClick needs it to end exactly this subscription.
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // Only the ButtonClick field is set on this helper, and it is the field
                 // remove_ButtonClick searches. A null e is stored as well, but removal skips null
                 // fields, so no remove can match it.
@@ -145,11 +140,9 @@ namespace dorsaVex {
                     this.Init();
                 }
                 __Coolbar_SinkHelper sinkHelper = new __Coolbar_SinkHelper();
-                int dwCookie = 0;
                 // Each helper gets its own cookie, even when several handlers share one event
                 // kind.
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_ButtonDropDownDelegate = e;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -201,9 +194,7 @@ namespace dorsaVex {
                     this.Init();
                 }
                 __Coolbar_SinkHelper sinkHelper = new __Coolbar_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_ClickDelegate = e;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -256,9 +247,7 @@ namespace dorsaVex {
                     this.Init();
                 }
                 __Coolbar_SinkHelper sinkHelper = new __Coolbar_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_DblClickDelegate = e;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -309,9 +298,7 @@ namespace dorsaVex {
                     this.Init();
                 }
                 __Coolbar_SinkHelper sinkHelper = new __Coolbar_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_MenuButtonClickDelegate = e;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -364,9 +351,7 @@ namespace dorsaVex {
                     this.Init();
                 }
                 __Coolbar_SinkHelper sinkHelper = new __Coolbar_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_MenuButtonMouseMoveDelegate = e;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -415,9 +400,7 @@ namespace dorsaVex {
                     this.Init();
                 }
                 __Coolbar_SinkHelper sinkHelper = new __Coolbar_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_MouseDownDelegate = e;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -466,9 +449,7 @@ namespace dorsaVex {
                     this.Init();
                 }
                 __Coolbar_SinkHelper sinkHelper = new __Coolbar_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_MouseMoveDelegate = e;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -517,9 +498,7 @@ namespace dorsaVex {
                     this.Init();
                 }
                 __Coolbar_SinkHelper sinkHelper = new __Coolbar_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_MouseUpDelegate = e;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -567,9 +546,7 @@ namespace dorsaVex {
                     this.Init();
                 }
                 __Coolbar_SinkHelper sinkHelper = new __Coolbar_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnBandClickDelegate = e;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
